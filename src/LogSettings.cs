@@ -9,10 +9,10 @@ namespace SmartRezultate
   public partial class LogSettings : Form
   {
     /// <summary>
-    /// Machine-wide data folder shared by every Windows account. settings.ini lives here, and
-    /// File.CreateText throws if the folder does not exist.
+    /// Machine-wide data folder shared by every Windows account. settings.ini lives here;
+    /// SaveData creates the folder where it does not exist yet.
     /// </summary>
-    string ProgramDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData).ToString() + "/SmartRezultate";
+    public static readonly string ProgramDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData).ToString() + "/SmartRezultate";
     public LogSettings()
     {
       InitializeComponent();
@@ -59,6 +59,7 @@ namespace SmartRezultate
       string enc_rd = Crypt.Encrypt(rd);
       string enc_ud = Crypt.Encrypt(ud);
 
+      Directory.CreateDirectory(ProgramDataFolder);
       // CreateText replaces any existing file, so every save rewrites all five lines.
       using (StreamWriter writer = File.CreateText(settingsFile))
       {
@@ -116,6 +117,7 @@ namespace SmartRezultate
     private void LogSettings_Load(object sender, EventArgs e)
     {
       LoadComponentsData();
+      checkBoxStatusverify();
       colorComponents();
     }
 
