@@ -222,9 +222,9 @@ namespace SmartRezultate
         // Verifică dacă elementele pentru setarea serverului trebuie activate sau nu.
         private void CheckComponentsStatus()
         {
-            // The server, sender and credential fields are editable only while the checkbox is
-            // checked.
-            if (useDefaultCheckBox.Checked)
+            // The server, sender and credential fields are editable only while the general
+            // address is not used: the laboratory then sends with its own account.
+            if (!useDefaultCheckBox.Checked)
             {
                 addressTextBox.Enabled = true;
                 expNameTextBox.Enabled = true;
