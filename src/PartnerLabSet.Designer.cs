@@ -48,6 +48,7 @@ namespace SmartRezultate
       this.dataGridView.Size = new System.Drawing.Size(645, 270);
       this.dataGridView.TabIndex = 255;
       this.dataGridView.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGridView_CellFormatting);
+      this.dataGridView.SelectionChanged += new System.EventHandler(this.dataGridView_SelectionChanged);
       // 
       // moduleTitle
       // 

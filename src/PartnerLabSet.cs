@@ -91,6 +91,14 @@ namespace SmartRezultate
       }
     }
 
+    private void dataGridView_SelectionChanged(object sender, EventArgs e)
+    {
+      // The buttons act on the partner the user selects.
+      if (dataGridView.SelectedRows.Count == 0) return;
+      DataRowView dataRowView = dataGridView.SelectedRows[0].DataBoundItem as DataRowView;
+      if (dataRowView != null) writeDataToComponents(dataRowView.Row);
+    }
+
     public void colorComponentsColor()
     {
       moduleTitle.ForeColor = Color.FromArgb(13, 86, 114);

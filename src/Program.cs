@@ -29,7 +29,7 @@ namespace SmartRezultate
       Form window = CreateWindow(args.Length == 1 ? args[0] : null);
       if (window == null)
       {
-        Fail("Fereastră necunoscută. Porniți programul cu unul dintre argumentele: LogSettings, labEmailSet.");
+        Fail("Fereastră necunoscută. Porniți programul cu unul dintre argumentele: LogSettings, labEmailSet, PartnerLabSet.");
         return;
       }
       Application.Run(window);
@@ -50,6 +50,7 @@ namespace SmartRezultate
       {
         case "LogSettings": return new LogSettings();
         case "labEmailSet": return new labEmailSet();
+        case "PartnerLabSet": return new PartnerLabSet();
         default: return null;
       }
     }
