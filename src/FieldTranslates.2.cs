@@ -107,9 +107,7 @@ namespace SmartRezultate
 
             ageEnOriginalRectangle = new Rectangle(ageEn.Location.X, ageEn.Location.Y, ageEn.Width, ageEn.Height);
 
-            // This stored value is taken from tabPage2, not from a control named sexEn. Whatever
-            // rescales using sexEnOriginalRectangle therefore works from that tab page's geometry.
-            sexEnOriginalRectangle = new Rectangle(tabPage2.Location.X, tabPage2.Location.Y, tabPage2.Width, tabPage2.Height);
+            sexEnOriginalRectangle = new Rectangle(sexEn.Location.X, sexEn.Location.Y, sexEn.Width, sexEn.Height);
 
             addressEnOriginalRectangle = new Rectangle(addressEn.Location.X, addressEn.Location.Y, addressEn.Width, addressEn.Height);
 
@@ -468,12 +466,9 @@ namespace SmartRezultate
 
             AnteRaportTitleRoLabelOriginalRectangle = new Rectangle(AnteRaportTitleRoLabel.Location.X, AnteRaportTitleRoLabel.Location.Y, AnteRaportTitleRoLabel.Width, AnteRaportTitleRoLabel.Height);
 
-            // AnteRaportTitleHuLabelOriginalRectangle is read from AnteRaportTitleEnLabel. The
-            // next line does the reverse for the English field. Keep these pairings in mind when
-            // matching a stored rectangle to the control it is applied to.
-            AnteRaportTitleHuLabelOriginalRectangle = new Rectangle(AnteRaportTitleEnLabel.Location.X, AnteRaportTitleEnLabel.Location.Y, AnteRaportTitleEnLabel.Width, AnteRaportTitleEnLabel.Height);
+            AnteRaportTitleHuLabelOriginalRectangle = new Rectangle(AnteRaportTitleHuLabel.Location.X, AnteRaportTitleHuLabel.Location.Y, AnteRaportTitleHuLabel.Width, AnteRaportTitleHuLabel.Height);
 
-            AnteRaportTitleEnLabelOriginalRectangle = new Rectangle(AnteRaportTitleHuLabel.Location.X, AnteRaportTitleHuLabel.Location.Y, AnteRaportTitleHuLabel.Width, AnteRaportTitleHuLabel.Height);
+            AnteRaportTitleEnLabelOriginalRectangle = new Rectangle(AnteRaportTitleEnLabel.Location.X, AnteRaportTitleEnLabel.Location.Y, AnteRaportTitleEnLabel.Width, AnteRaportTitleEnLabel.Height);
 
             AnteRaportTitleRoOriginalRectangle = new Rectangle(AnteRaportTitleRo.Location.X, AnteRaportTitleRo.Location.Y, AnteRaportTitleRo.Width, AnteRaportTitleRo.Height);
 
@@ -570,6 +565,279 @@ namespace SmartRezultate
             ResultLineDiagramEnLabelOriginalRectangle = new Rectangle(ResultLineDiagramEnLabel.Location.X, ResultLineDiagramEnLabel.Location.Y, ResultLineDiagramEnLabel.Width, ResultLineDiagramEnLabel.Height);
 
             ResultLineDiagramHuLabelOriginalRectangle = new Rectangle(ResultLineDiagramHuLabel.Location.X, ResultLineDiagramHuLabel.Location.Y, ResultLineDiagramHuLabel.Width, ResultLineDiagramHuLabel.Height);
+        }
+
+        /// <summary>
+        /// Scales every control whose rectangle setComponentsOriginalSize stored by the ratio of the
+        /// current form size to formOriginalSize, width and height each by its own ratio. Before
+        /// Load has stored the originals, formOriginalSize is 0 by 0 and nothing is scaled.
+        /// </summary>
+        private void resizeChildrenControls()
+        {
+            if (formOriginalSize.Width == 0 || formOriginalSize.Height == 0) return;
+            float xRatio = (float)this.Width / formOriginalSize.Width;
+            float yRatio = (float)this.Height / formOriginalSize.Height;
+
+            resizeControl(moduleTitle, moduleTitleOriginalRectangle, xRatio, yRatio);
+            resizeControl(moduleImage, moduleImageOriginalRectangle, xRatio, yRatio);
+            resizeControl(saveButton, saveButtonOriginalRectangle, xRatio, yRatio);
+            resizeControl(cancelButton, cancelButtonOriginalRectangle, xRatio, yRatio);
+            resizeControl(sendByHu, sendByHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(stampCodeHu, stampCodeHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(payerHu, payerHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(printedOnHu, printedOnHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(registeredOnHu, registeredOnHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(harvestedOnHu, harvestedOnHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(releasedOnHu, releasedOnHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(validatedAtHu, validatedAtHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(uploadedAtHu, uploadedAtHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(analysisNameHu, analysisNameHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(resultHu, resultHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(UMHu, UMHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(normalvaluesHu, normalvaluesHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(pageHu, pageHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(patientnameEn, patientnameEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(RaportTitleEn, RaportTitleEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(pageRo, pageRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(normalvaluesRo, normalvaluesRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(UMRo, UMRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(addressHu, addressHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(sendingTicketHu, sendingTicketHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(sexHu, sexHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(ageHu, ageHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(CNPHu, CNPHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(patientnameHu, patientnameHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(RaportTitleHu, RaportTitleHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(pageEn, pageEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(normalvaluesEn, normalvaluesEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(UMEn, UMEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(resultEn, resultEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(CNPEn, CNPEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(ageEn, ageEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(sexEn, sexEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(addressEn, addressEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(sendingTicketEn, sendingTicketEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(sendByEn, sendByEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(stampCodeEn, stampCodeEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(payerEn, payerEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(payerRoLabel, payerRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(stampCodeRoLabel, stampCodeRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(sendByRoLabel, sendByRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(sendingTicketRoLabel, sendingTicketRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(addressRoLabel, addressRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(sexRoLabel, sexRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ageRoLabel, ageRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(CNPRoLabel, CNPRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(patientnameRoLabel, patientnameRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(RaportTitleRoLabel, RaportTitleRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(tabControl, tabControlOriginalRectangle, xRatio, yRatio);
+            resizeControl(analysisNameEn, analysisNameEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(uploadedAtEn, uploadedAtEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(validatedAtEn, validatedAtEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(releasedOnEn, releasedOnEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(harvestedOnEn, harvestedOnEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(registeredOnEn, registeredOnEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(printedOnEn, printedOnEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(ageEnLabel, ageEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(CNPEnLabel, CNPEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(patientnameEnLabel, patientnameEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(RaportTitleEnLabel, RaportTitleEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(pageRoLabel, pageRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(normalvaluesRoLabel, normalvaluesRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(UMRoLabel, UMRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(resultRoLabel, resultRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(analysisNameRoLabel, analysisNameRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(uploadedAtRoLabel, uploadedAtRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(validatedAtRoLabel, validatedAtRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(releasedOnRoLabel, releasedOnRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(harvestedOnRoLabel, harvestedOnRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(registeredOnRoLabel, registeredOnRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(printedOnRoLabel, printedOnRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(sendByEnLabel, sendByEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(sendingTicketEnLabel, sendingTicketEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(addressEnLabel, addressEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(sexEnLabel, sexEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(sendByHuLabel, sendByHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(sendingTicketHuLabel, sendingTicketHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(addressHuLabel, addressHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(sexHuLabel, sexHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ageHuLabel, ageHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(CNPHuLabel, CNPHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(patientnameHuLabel, patientnameHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(RaportTitleHuLabel, RaportTitleHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(pageEnLabel, pageEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(normalvaluesEnLabel, normalvaluesEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(UMEnLabel, UMEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(resultEnLabel, resultEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(analysisNameEnLabel, analysisNameEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(uploadedAtEnLabel, uploadedAtEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(validatedAtEnLabel, validatedAtEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(releasedOnEnLabel, releasedOnEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(harvestedOnEnLabel, harvestedOnEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(registeredOnEnLabel, registeredOnEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(printedOnEnLabel, printedOnEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(payerEnLabel, payerEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(stampCodeEnLabel, stampCodeEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(RaportTitleRo, RaportTitleRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(pageHuLabel, pageHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(normalvaluesHuLabel, normalvaluesHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(UMHuLabel, UMHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(resultHuLabel, resultHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(analysisNameHuLabel, analysisNameHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(uploadedAtHuLabel, uploadedAtHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(validatedAtHuLabel, validatedAtHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(releasedOnHuLabel, releasedOnHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(harvestedOnHuLabel, harvestedOnHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(registeredOnHuLabel, registeredOnHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(printedOnHuLabel, printedOnHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(payerHuLabel, payerHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(stampCodeHuLabel, stampCodeHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(sendByRo, sendByRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(sendingTicketRo, sendingTicketRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(addressRo, addressRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(sexRo, sexRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(ageRo, ageRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(CNPRo, CNPRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(patientnameRo, patientnameRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(resultRo, resultRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(analysisNameRo, analysisNameRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(uploadedAtRo, uploadedAtRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(validatedAtRo, validatedAtRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(releasedOnRo, releasedOnRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(harvestedOnRo, harvestedOnRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(registeredOnRo, registeredOnRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(printedOnRo, printedOnRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(payerRo, payerRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(stampCodeRo, stampCodeRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(commentUserRoLabel, commentUserRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(groupCommentUserRoLabel, groupCommentUserRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(groupCommentUserRo, groupCommentUserRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(commentUserRo, commentUserRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(commentUserEnLabel, commentUserEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(groupCommentUserEnLabel, groupCommentUserEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(commentUserHuLabel, commentUserHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(groupCommentUserHuLabel, groupCommentUserHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(groupCommentUserHu, groupCommentUserHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(commentUserHu, commentUserHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(groupCommentUserEn, groupCommentUserEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(commentUserEn, commentUserEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(MonthsEn, MonthsEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(MonthsHu, MonthsHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(EfectuatedByRo, EfectuatedByRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(EfectuatedOnRo, EfectuatedOnRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(ValidatedByRo, ValidatedByRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(ProbeTypeRo, ProbeTypeRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(MethodeRo, MethodeRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(EfectuatedByEn, EfectuatedByEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(EfectuatedOnEn, EfectuatedOnEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(ValidatedByEn, ValidatedByEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(ProbeTypeEn, ProbeTypeEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(MethodeEn, MethodeEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(EfectuatedByHu, EfectuatedByHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(EfectuatedOnHu, EfectuatedOnHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(ValidatedByHu, ValidatedByHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(ProbeTypeHu, ProbeTypeHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(MethodeHu, MethodeHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(EfectuatedOnRoLabel, EfectuatedOnRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ValidatedByRoLabel, ValidatedByRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ProbeTypeRoLabel, ProbeTypeRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(MethodeRoLabel, MethodeRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(EfectuatedByEnLabel, EfectuatedByEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(EfectuatedOnEnLabel, EfectuatedOnEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ValidatedByEnLabel, ValidatedByEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ProbeTypeEnLabel, ProbeTypeEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(MethodeEnLabel, MethodeEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(EfectuatedByHuLabel, EfectuatedByHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(EfectuatedOnHuLabel, EfectuatedOnHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ValidatedByHuLabel, ValidatedByHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ProbeTypeHuLabel, ProbeTypeHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(MethodeHuLabel, MethodeHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(FemaleRo, FemaleRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(FemaleEn, FemaleEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(FemaleHu, FemaleHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(MaleRo, MaleRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(MaleEn, MaleEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(MaleHu, MaleHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(YearsAndRo, YearsAndRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(YearsAndEn, YearsAndEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(YearsAndHu, YearsAndHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(MonthsRo, MonthsRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(romanianTabControl, romanianTabControlOriginalRectangle, xRatio, yRatio);
+            resizeControl(hungarianTabControl, hungarianTabControlOriginalRectangle, xRatio, yRatio);
+            resizeControl(englishTabControl, englishTabControlOriginalRectangle, xRatio, yRatio);
+            resizeControl(MaleRoLabel, MaleRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(MaleEnLabel, MaleEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(MaleHuLabel, MaleHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(FemaleRoLabel, FemaleRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(FemaleEnLabel, FemaleEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(FemaleHuLabel, FemaleHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(YearsAndRoLabel, YearsAndRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(YearsAndEnLabel, YearsAndEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(YearsAndHuLabel, YearsAndHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(MonthsRoLabel, MonthsRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(MonthsEnLabel, MonthsEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(MonthsHuLabel, MonthsHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(EfectuatedByRoLabel, EfectuatedByRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(CitoRaportTitleRoLabel, CitoRaportTitleRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(CitoRaportTitleEnLabel, CitoRaportTitleEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(CitoRaportTitleHuLabel, CitoRaportTitleHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(CitoRaportTitleRo, CitoRaportTitleRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(CitoRaportTitleEn, CitoRaportTitleEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(CitoRaportTitleHu, CitoRaportTitleHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(AnteRaportTitleRoLabel, AnteRaportTitleRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(AnteRaportTitleHuLabel, AnteRaportTitleHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(AnteRaportTitleEnLabel, AnteRaportTitleEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(AnteRaportTitleRo, AnteRaportTitleRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(AnteRaportTitleHu, AnteRaportTitleHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(AnteRaportTitleEn, AnteRaportTitleEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultDateRo, ResultDateRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultDateRoLabel, ResultDateRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultDateHu, ResultDateHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultDateHuLabel, ResultDateHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultDateEn, ResultDateEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultDateEnLabel, ResultDateEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatHighValuesEnLabel, PatHighValuesEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatHighValuesHuLabel, PatHighValuesHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatLowValuesRoLabel, PatLowValuesRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatLowValuesEnLabel, PatLowValuesEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatLowValuesHuLabel, PatLowValuesHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatPieChartRoLabel, PatPieChartRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatPieChartEnLabel, PatPieChartEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatPieChartHuLabel, PatPieChartHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultBarDiagramRoLabel, ResultBarDiagramRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultBarDiagramEnLabel, ResultBarDiagramEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultBarDiagramHuLabel, ResultBarDiagramHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatPieChartEn, PatPieChartEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatPieChartHu, PatPieChartHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultBarDiagramRo, ResultBarDiagramRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultBarDiagramEn, ResultBarDiagramEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultBarDiagramHu, ResultBarDiagramHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatNormalValuesRoLabel, PatNormalValuesRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatNormalValuesEnLabel, PatNormalValuesEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatNormalValuesHuLabel, PatNormalValuesHuLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatHighValuesRoLabel, PatHighValuesRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatNormalValuesRo, PatNormalValuesRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatNormalValuesEn, PatNormalValuesEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatNormalValuesHu, PatNormalValuesHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatHighValuesRo, PatHighValuesRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatHighValuesEn, PatHighValuesEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatHighValuesHu, PatHighValuesHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatLowValuesRo, PatLowValuesRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatLowValuesEn, PatLowValuesEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatLowValuesHu, PatLowValuesHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(PatPieChartRo, PatPieChartRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultLineDiagramRo, ResultLineDiagramRoOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultLineDiagramEn, ResultLineDiagramEnOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultLineDiagramHu, ResultLineDiagramHuOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultLineDiagramRoLabel, ResultLineDiagramRoLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultLineDiagramEnLabel, ResultLineDiagramEnLabelOriginalRectangle, xRatio, yRatio);
+            resizeControl(ResultLineDiagramHuLabel, ResultLineDiagramHuLabelOriginalRectangle, xRatio, yRatio);
+        }
+
+        private static void resizeControl(Control control, Rectangle originalRectangle, float xRatio, float yRatio)
+        {
+            control.Location = new Point((int)(originalRectangle.X * xRatio), (int)(originalRectangle.Y * yRatio));
+            control.Size = new Size((int)(originalRectangle.Width * xRatio), (int)(originalRectangle.Height * yRatio));
         }
     }
 }

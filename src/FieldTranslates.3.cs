@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using SmartRezultateClasses;
 using System.Drawing;
 
 namespace SmartRezultate
@@ -106,14 +105,12 @@ namespace SmartRezultate
             normalvaluesEnLabel.ForeColor = System.Drawing.Color.FromArgb(56, 92, 127);
             pageEnLabel.ForeColor = System.Drawing.Color.FromArgb(56, 92, 127);
 
-            // English edit fields, matching the Romanian list entry for entry except that tabPage2
-            // sits in the fourth group position. Its white back colour, set later, shows through
-            // to every child that has no back colour of its own.
+            // English edit fields, matching the Romanian list entry for entry.
             RaportTitleEn.ForeColor = System.Drawing.Color.FromArgb(56, 92, 127);
             patientnameEn.ForeColor = System.Drawing.Color.FromArgb(56, 92, 127);
             CNPEn.ForeColor = System.Drawing.Color.FromArgb(56, 92, 127);
             ageEn.ForeColor = System.Drawing.Color.FromArgb(56, 92, 127);
-            tabPage2.ForeColor = System.Drawing.Color.FromArgb(56, 92, 127);
+            sexEn.ForeColor = System.Drawing.Color.FromArgb(56, 92, 127);
             addressEn.ForeColor = System.Drawing.Color.FromArgb(56, 92, 127);
             sendingTicketEn.ForeColor = System.Drawing.Color.FromArgb(56, 92, 127);
             sendByEn.ForeColor = System.Drawing.Color.FromArgb(56, 92, 127);
@@ -381,12 +378,11 @@ namespace SmartRezultate
 
             /*################## En lang##################*/
             RaportTitleEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            // English edit fields get white in the same order as their text colours, with tabPage2
-            // again in the fourth group position.
+            // English edit fields get white in the same order as their text colours.
             patientnameEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             CNPEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             ageEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            tabPage2.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            sexEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             addressEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             sendingTicketEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             sendByEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SmartRezultate.common;
-using smartRezultateClasses;
 using Microsoft.Win32.TaskScheduler;
 
 namespace SmartRezultate

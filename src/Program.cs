@@ -29,7 +29,7 @@ namespace SmartRezultate
       Form window = CreateWindow(args.Length == 1 ? args[0] : null);
       if (window == null)
       {
-        Fail("Fereastră necunoscută. Porniți programul cu unul dintre argumentele: LogSettings, labEmailSet, PartnerLabSet.");
+        Fail("Fereastră necunoscută. Porniți programul cu unul dintre argumentele: LogSettings, labEmailSet, PartnerLabSet, FieldTranslates.");
         return;
       }
       Application.Run(window);
@@ -51,6 +51,7 @@ namespace SmartRezultate
         case "LogSettings": return new LogSettings();
         case "labEmailSet": return new labEmailSet();
         case "PartnerLabSet": return new PartnerLabSet();
+        case "FieldTranslates": return new FieldTranslates();
         default: return null;
       }
     }
