@@ -11,15 +11,20 @@ namespace SmartRezultate.common
   /// </summary>
   public static class Crypt
   {
-    private static readonly byte[] Salt = Encoding.UTF8.GetBytes("SmartRezultate.settings");
+    private static readonly byte[] Key = DeriveKey();
+
+    private static byte[] DeriveKey()
+    {
+      using (Rfc2898DeriveBytes key = new Rfc2898DeriveBytes("SmartRezultate", Encoding.UTF8.GetBytes("SmartRezultate.settings"), 1000))
+      {
+        return key.GetBytes(32);
+      }
+    }
 
     private static Aes CreateAes()
     {
       Aes aes = Aes.Create();
-      using (Rfc2898DeriveBytes key = new Rfc2898DeriveBytes("SmartRezultate", Salt, 1000))
-      {
-        aes.Key = key.GetBytes(32);
-      }
+      aes.Key = Key;
       return aes;
     }
 
