@@ -351,130 +351,130 @@ namespace SmartRezultate
             /*###End Second translates###*/
 
             /*################## Ro lang##################*/
-            RaportTitleRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            // Back colours start here. 255, 255, 255 gives opaque white, 0xFFFFFF, for every edit
-            // field. Captions keep the back colour they inherit and are not set in this section.
-            patientnameRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            CNPRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ageRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            sexRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            addressRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            sendingTicketRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            sendByRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            stampCodeRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            payerRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            printedOnRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            registeredOnRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            harvestedOnRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            releasedOnRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            validatedAtRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            uploadedAtRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            analysisNameRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            resultRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            UMRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            normalvaluesRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            pageRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            RaportTitleRo.BackColor = System.Drawing.Color.White;
+            // Back colours start here: white for every edit field. Captions keep the back colour
+            // they inherit and are not set in this section.
+            patientnameRo.BackColor = System.Drawing.Color.White;
+            CNPRo.BackColor = System.Drawing.Color.White;
+            ageRo.BackColor = System.Drawing.Color.White;
+            sexRo.BackColor = System.Drawing.Color.White;
+            addressRo.BackColor = System.Drawing.Color.White;
+            sendingTicketRo.BackColor = System.Drawing.Color.White;
+            sendByRo.BackColor = System.Drawing.Color.White;
+            stampCodeRo.BackColor = System.Drawing.Color.White;
+            payerRo.BackColor = System.Drawing.Color.White;
+            printedOnRo.BackColor = System.Drawing.Color.White;
+            registeredOnRo.BackColor = System.Drawing.Color.White;
+            harvestedOnRo.BackColor = System.Drawing.Color.White;
+            releasedOnRo.BackColor = System.Drawing.Color.White;
+            validatedAtRo.BackColor = System.Drawing.Color.White;
+            uploadedAtRo.BackColor = System.Drawing.Color.White;
+            analysisNameRo.BackColor = System.Drawing.Color.White;
+            resultRo.BackColor = System.Drawing.Color.White;
+            UMRo.BackColor = System.Drawing.Color.White;
+            normalvaluesRo.BackColor = System.Drawing.Color.White;
+            pageRo.BackColor = System.Drawing.Color.White;
             /*##################End Ro lang##################*/
 
             /*################## En lang##################*/
-            RaportTitleEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            RaportTitleEn.BackColor = System.Drawing.Color.White;
             // English edit fields get white in the same order as their text colours.
-            patientnameEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            CNPEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ageEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            sexEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            addressEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            sendingTicketEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            sendByEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            stampCodeEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            payerEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            printedOnEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            registeredOnEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            harvestedOnEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            releasedOnEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            validatedAtEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            uploadedAtEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            analysisNameEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            resultEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            UMEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            normalvaluesEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            pageEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            patientnameEn.BackColor = System.Drawing.Color.White;
+            CNPEn.BackColor = System.Drawing.Color.White;
+            ageEn.BackColor = System.Drawing.Color.White;
+            sexEn.BackColor = System.Drawing.Color.White;
+            addressEn.BackColor = System.Drawing.Color.White;
+            sendingTicketEn.BackColor = System.Drawing.Color.White;
+            sendByEn.BackColor = System.Drawing.Color.White;
+            stampCodeEn.BackColor = System.Drawing.Color.White;
+            payerEn.BackColor = System.Drawing.Color.White;
+            printedOnEn.BackColor = System.Drawing.Color.White;
+            registeredOnEn.BackColor = System.Drawing.Color.White;
+            harvestedOnEn.BackColor = System.Drawing.Color.White;
+            releasedOnEn.BackColor = System.Drawing.Color.White;
+            validatedAtEn.BackColor = System.Drawing.Color.White;
+            uploadedAtEn.BackColor = System.Drawing.Color.White;
+            analysisNameEn.BackColor = System.Drawing.Color.White;
+            resultEn.BackColor = System.Drawing.Color.White;
+            UMEn.BackColor = System.Drawing.Color.White;
+            normalvaluesEn.BackColor = System.Drawing.Color.White;
+            pageEn.BackColor = System.Drawing.Color.White;
             /*##################End En lang##################*/
 
             /*################## Hu lang##################*/
-            RaportTitleHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            RaportTitleHu.BackColor = System.Drawing.Color.White;
             // Hungarian edit fields, white.
-            patientnameHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            CNPHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ageHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            sexHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            addressHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            sendingTicketHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            sendByHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            stampCodeHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            payerHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            printedOnHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            registeredOnHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            harvestedOnHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            releasedOnHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            validatedAtHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            uploadedAtHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            analysisNameHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            resultHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            UMHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            normalvaluesHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            pageHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            patientnameHu.BackColor = System.Drawing.Color.White;
+            CNPHu.BackColor = System.Drawing.Color.White;
+            ageHu.BackColor = System.Drawing.Color.White;
+            sexHu.BackColor = System.Drawing.Color.White;
+            addressHu.BackColor = System.Drawing.Color.White;
+            sendingTicketHu.BackColor = System.Drawing.Color.White;
+            sendByHu.BackColor = System.Drawing.Color.White;
+            stampCodeHu.BackColor = System.Drawing.Color.White;
+            payerHu.BackColor = System.Drawing.Color.White;
+            printedOnHu.BackColor = System.Drawing.Color.White;
+            registeredOnHu.BackColor = System.Drawing.Color.White;
+            harvestedOnHu.BackColor = System.Drawing.Color.White;
+            releasedOnHu.BackColor = System.Drawing.Color.White;
+            validatedAtHu.BackColor = System.Drawing.Color.White;
+            uploadedAtHu.BackColor = System.Drawing.Color.White;
+            analysisNameHu.BackColor = System.Drawing.Color.White;
+            resultHu.BackColor = System.Drawing.Color.White;
+            UMHu.BackColor = System.Drawing.Color.White;
+            normalvaluesHu.BackColor = System.Drawing.Color.White;
+            pageHu.BackColor = System.Drawing.Color.White;
             /*##################End Hu lang##################*/
 
-            groupCommentUserRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            groupCommentUserRo.BackColor = System.Drawing.Color.White;
             // Comment and group comment fields of all three languages, white.
-            commentUserRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            groupCommentUserHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            commentUserHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            groupCommentUserEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            commentUserEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            commentUserRo.BackColor = System.Drawing.Color.White;
+            groupCommentUserHu.BackColor = System.Drawing.Color.White;
+            commentUserHu.BackColor = System.Drawing.Color.White;
+            groupCommentUserEn.BackColor = System.Drawing.Color.White;
+            commentUserEn.BackColor = System.Drawing.Color.White;
             /*##################End core translates##################*/
 
-            FemaleRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            FemaleRo.BackColor = System.Drawing.Color.White;
             // Second group fields, white, Romanian before English before Hungarian within each
             // stem.
-            FemaleEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            FemaleHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            FemaleEn.BackColor = System.Drawing.Color.White;
+            FemaleHu.BackColor = System.Drawing.Color.White;
 
-            MaleRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            MaleEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            MaleHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            MaleRo.BackColor = System.Drawing.Color.White;
+            MaleEn.BackColor = System.Drawing.Color.White;
+            MaleHu.BackColor = System.Drawing.Color.White;
 
-            YearsAndRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            YearsAndEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            YearsAndHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            YearsAndRo.BackColor = System.Drawing.Color.White;
+            YearsAndEn.BackColor = System.Drawing.Color.White;
+            YearsAndHu.BackColor = System.Drawing.Color.White;
 
-            MonthsRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            MonthsEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            MonthsHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            MonthsRo.BackColor = System.Drawing.Color.White;
+            MonthsEn.BackColor = System.Drawing.Color.White;
+            MonthsHu.BackColor = System.Drawing.Color.White;
 
-            EfectuatedByRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            EfectuatedOnRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ValidatedByRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ProbeTypeRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            MethodeRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            EfectuatedByRo.BackColor = System.Drawing.Color.White;
+            EfectuatedOnRo.BackColor = System.Drawing.Color.White;
+            ValidatedByRo.BackColor = System.Drawing.Color.White;
+            ProbeTypeRo.BackColor = System.Drawing.Color.White;
+            MethodeRo.BackColor = System.Drawing.Color.White;
 
-            EfectuatedByEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            EfectuatedOnEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ValidatedByEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ProbeTypeEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            MethodeEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            EfectuatedByEn.BackColor = System.Drawing.Color.White;
+            EfectuatedOnEn.BackColor = System.Drawing.Color.White;
+            ValidatedByEn.BackColor = System.Drawing.Color.White;
+            ProbeTypeEn.BackColor = System.Drawing.Color.White;
+            MethodeEn.BackColor = System.Drawing.Color.White;
 
-            EfectuatedByHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            EfectuatedOnHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ValidatedByHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ProbeTypeHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            MethodeHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            EfectuatedByHu.BackColor = System.Drawing.Color.White;
+            EfectuatedOnHu.BackColor = System.Drawing.Color.White;
+            ValidatedByHu.BackColor = System.Drawing.Color.White;
+            ProbeTypeHu.BackColor = System.Drawing.Color.White;
+            MethodeHu.BackColor = System.Drawing.Color.White;
 
             // Cito title fields, white.
-            CitoRaportTitleRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            CitoRaportTitleEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            CitoRaportTitleHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            CitoRaportTitleRo.BackColor = System.Drawing.Color.White;
+            CitoRaportTitleEn.BackColor = System.Drawing.Color.White;
+            CitoRaportTitleHu.BackColor = System.Drawing.Color.White;
 
             // The ante report title fields and captions get both colours in this one place. Anyone
             // moving this block should keep the ForeColor and BackColor lines together.
@@ -487,41 +487,41 @@ namespace SmartRezultate
 
             // White back colour for the ante report title fields only; their captions stay with
             // the inherited back colour.
-            AnteRaportTitleRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            AnteRaportTitleHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            AnteRaportTitleEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            AnteRaportTitleRo.BackColor = System.Drawing.Color.White;
+            AnteRaportTitleHu.BackColor = System.Drawing.Color.White;
+            AnteRaportTitleEn.BackColor = System.Drawing.Color.White;
 
             // Result date fields, white. Their captions were coloured earlier and have no back
             // colour set.
-            ResultDateRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ResultDateHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ResultDateEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            ResultDateRo.BackColor = System.Drawing.Color.White;
+            ResultDateHu.BackColor = System.Drawing.Color.White;
+            ResultDateEn.BackColor = System.Drawing.Color.White;
 
             // The remaining value and chart fields, white. The line-diagram fields also get white,
             // so their green text sits on the same background as everything else.
-            PatNormalValuesRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            PatNormalValuesEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            PatNormalValuesHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            PatNormalValuesRo.BackColor = System.Drawing.Color.White;
+            PatNormalValuesEn.BackColor = System.Drawing.Color.White;
+            PatNormalValuesHu.BackColor = System.Drawing.Color.White;
 
-            PatHighValuesRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            PatHighValuesEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            PatHighValuesHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            PatHighValuesRo.BackColor = System.Drawing.Color.White;
+            PatHighValuesEn.BackColor = System.Drawing.Color.White;
+            PatHighValuesHu.BackColor = System.Drawing.Color.White;
 
-            PatLowValuesRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            PatLowValuesEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            PatLowValuesHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            PatLowValuesRo.BackColor = System.Drawing.Color.White;
+            PatLowValuesEn.BackColor = System.Drawing.Color.White;
+            PatLowValuesHu.BackColor = System.Drawing.Color.White;
 
-            PatPieChartRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            PatPieChartEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            PatPieChartHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            PatPieChartRo.BackColor = System.Drawing.Color.White;
+            PatPieChartEn.BackColor = System.Drawing.Color.White;
+            PatPieChartHu.BackColor = System.Drawing.Color.White;
 
-            ResultBarDiagramRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ResultBarDiagramEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ResultBarDiagramHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            ResultBarDiagramRo.BackColor = System.Drawing.Color.White;
+            ResultBarDiagramEn.BackColor = System.Drawing.Color.White;
+            ResultBarDiagramHu.BackColor = System.Drawing.Color.White;
 
-            ResultLineDiagramRo.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ResultLineDiagramEn.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            ResultLineDiagramHu.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            ResultLineDiagramRo.BackColor = System.Drawing.Color.White;
+            ResultLineDiagramEn.BackColor = System.Drawing.Color.White;
+            ResultLineDiagramHu.BackColor = System.Drawing.Color.White;
         }
     }
 }

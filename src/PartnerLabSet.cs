@@ -142,11 +142,11 @@ namespace SmartRezultate
         bool compareStatus = Convert.ToBoolean(r.Cells["STATUS"].Value);
         if (compareStatus == false)
         {
-          r.DefaultCellStyle.ForeColor = Color.FromArgb(128, 128, 128);
+          r.DefaultCellStyle.ForeColor = Color.Gray;
         }
         else if (compareStatus == true)
         {
-          r.DefaultCellStyle.ForeColor = Color.FromArgb(0, 0, 0);
+          r.DefaultCellStyle.ForeColor = Color.Black;
         }
       }
     }

@@ -70,8 +70,8 @@ namespace SmartRezultate.Tests
         Assert.Equal("Denumire laborator", grid.Columns["FULLNAME"].HeaderText);
         Assert.False(grid.Columns["ID"].Visible);
         _ = grid.Rows[0].Cells["FULLNAME"].FormattedValue;
-        Assert.Equal(Color.FromArgb(128, 128, 128), grid.Rows[0].DefaultCellStyle.ForeColor);
-        Assert.Equal(Color.FromArgb(0, 0, 0), grid.Rows[1].DefaultCellStyle.ForeColor);
+        Assert.Equal(Color.Gray, grid.Rows[0].DefaultCellStyle.ForeColor);
+        Assert.Equal(Color.Black, grid.Rows[1].DefaultCellStyle.ForeColor);
         // The first row is selected after loading: inactive, so only activate is offered.
         Assert.True(Find<Button>(form, "activateButton").Enabled);
         Assert.False(Find<Button>(form, "inactivateButton").Enabled);

@@ -12,7 +12,7 @@ namespace SmartRezultate.Common
     {
       dataGridView.BorderStyle = BorderStyle.None;
       dataGridView.BackgroundColor = Color.White;
-      dataGridView.GridColor = Color.FromArgb(220, 220, 220);
+      dataGridView.GridColor = Color.Gainsboro;
       dataGridView.EnableHeadersVisualStyles = false;
       dataGridView.ColumnHeadersDefaultCellStyle.Font = new Font("Arial", 9.75F, FontStyle.Bold);
       dataGridView.ColumnHeadersDefaultCellStyle.BackColor = Color.FromArgb(13, 86, 114);
