@@ -12,7 +12,7 @@ namespace SmartRezultate
     /// Machine-wide data folder shared by every Windows account. settings.ini lives here;
     /// SaveData creates the folder where it does not exist yet.
     /// </summary>
-    public static readonly string ProgramDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData).ToString() + "/SmartRezultate";
+    public static readonly string ProgramDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "/SmartRezultate";
     public LogSettings()
     {
       InitializeComponent();
@@ -53,21 +53,15 @@ namespace SmartRezultate
         ud = "Udata=true";
       }
 
-      string enc_s = Crypt.Encrypt(s);
-      string enc_pd = Crypt.Encrypt(pd);
-      string enc_ad = Crypt.Encrypt(ad);
-      string enc_rd = Crypt.Encrypt(rd);
-      string enc_ud = Crypt.Encrypt(ud);
-
       Directory.CreateDirectory(ProgramDataFolder);
       // CreateText replaces any existing file, so every save rewrites all five lines.
       using (StreamWriter writer = File.CreateText(settingsFile))
       {
-        writer.WriteLine(enc_s);
-        writer.WriteLine(enc_pd);
-        writer.WriteLine(enc_ad);
-        writer.WriteLine(enc_rd);
-        writer.WriteLine(enc_ud);
+        writer.WriteLine(Crypt.Encrypt(s));
+        writer.WriteLine(Crypt.Encrypt(pd));
+        writer.WriteLine(Crypt.Encrypt(ad));
+        writer.WriteLine(Crypt.Encrypt(rd));
+        writer.WriteLine(Crypt.Encrypt(ud));
       }
 
       // These values are read before CurrentUser is replaced by a new object below, so the session

@@ -18,8 +18,8 @@ namespace SmartRezultate
     {
       // ShowDialog blocks until the add form closes, so the reload below already sees any new
       // partner.
-      AddPartnerLab AddPartnerLab = new AddPartnerLab();
-      AddPartnerLab.ShowDialog();
+      AddPartnerLab addPartnerLab = new AddPartnerLab();
+      addPartnerLab.ShowDialog();
 
       uploadData();
     }
