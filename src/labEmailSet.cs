@@ -160,9 +160,7 @@ namespace SmartRezultate
             colorComponents();
             upLoadData();
         }
-        #endregion
 
-        #region Evenimente
         // Adaugă la sfârșitul mesajului <Nume pacient>.
         private void nameButton_Click(object sender, EventArgs e)
         {
